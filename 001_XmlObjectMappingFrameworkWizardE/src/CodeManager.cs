@@ -1,0 +1,85 @@
+namespace XmlObjectMapping.Framework.WizardExtensions
+{
+    using System.Collections.Generic;
+    using System.Threading;
+
+    /// <summary>
+    /// Drives the wizard dialog and wires each stage's completion to the generator for the chosen
+    /// file type.
+    /// </summary>
+    public class CodeManager
+    {
+        private Thread threadClassGeneration;
+
+        private BasicClassGenerator classGenerator;
+
+        private XmlInfoGetterControl wizard;
+
+        public CodeManager()
+        {
+            this.wizard = new XmlInfoGetterControl();
+            this.wizard.FileTypeAccepted += this.wizard_FileTypeAccepted;
+            this.wizard.FilesAccepted += this.wizard_FilesAccepted;
+            this.wizard.ClassSchemaEdited += this.wizard_ClassSchemaEdited;
+            this.wizard.PropertySchemaEdited += this.wizard_PropertySchemaEdited;
+        }
+
+        public string Generate()
+        {
+            // Starts at file selection, so the file type stage is skipped and no type event is
+            // raised on this path. The generator is therefore only created if a listener runs
+            // elsewhere or the user goes Back.
+            this.wizard.Stages = ClassGenerationStages.FilesAcceptance;
+            this.wizard.ShowDialog();
+
+            // The generator exists only once a file type has been accepted; otherwise this
+            // dereferences null.
+            return this.classGenerator.ResultantCode;
+        }
+
+        private void wizard_FileTypeAccepted(FileType fileType)
+        {
+            this.classGenerator = ClassGenerationAdapter.GetClassGenerator(fileType);
+            this.classGenerator.ProcessFinished += this.classGenerator_ProcessFinished;
+            this.classGenerator.ProcessStepUp += this.classGenerator_ProcessStepUp;
+            // The thread is created per accepted type but can be started only once; going Back and
+            // forward to generation again throws on Start.
+            this.threadClassGeneration = new Thread(this.classGenerator.GenerateClass);
+        }
+
+        private void classGenerator_ProcessStepUp()
+        {
+            this.wizard.GenerationStep++;
+        }
+
+        private void classGenerator_ProcessFinished(bool obj)
+        {
+            this.wizard.ProcessFinished(obj);
+        }
+
+        private void wizard_FilesAccepted(HashSet<string> filePathList)
+        {
+            this.classGenerator.FilePathList = filePathList;
+            this.classGenerator.GenerateClassSchemaList();
+            this.wizard.ClassSchemaList = this.classGenerator.ClassSchemaList;
+        }
+
+        private void wizard_ClassSchemaEdited(List<XClassSchema> classSchemaList)
+        {
+            this.classGenerator.ClassSchemaList = classSchemaList;
+            this.classGenerator.GeneratePropertySchemaList();
+            this.wizard.PropertiesSchemaList = this.classGenerator.PropertiesSchemaList;
+        }
+
+        private void wizard_PropertySchemaEdited(List<XClassPropertiesSchema> propertySchemaList)
+        {
+            this.classGenerator.PropertiesSchemaList = propertySchemaList;
+            // The progress maximum equals the number of property schemas, one step per
+            // ProcessStepUp raised during generation.
+            this.wizard.GenerationMaximumStep = this.classGenerator.PropertiesSchemaList.Count;
+            this.wizard.GenerationMinimumStep = 0;
+            this.wizard.GenerationStep = 0;
+            threadClassGeneration.Start();
+        }
+    }
+}
