@@ -60,7 +60,11 @@ namespace XmlObjectMapping.Framework.WizardExtensions
                 XDocument doc = LoadXDocument(filePath);
                 XElement root = doc.Root;
                 // A load failure rethrows, leaving the lists holding only the files read so far.
-                GenerateClassSchemaList(root);
+                // A root whose local name is already a class is not registered again.
+                if (ClassSchemaList.FirstOrDefault(m => m.XmlName == root.Name.LocalName) == null)
+                {
+                    GenerateClassSchemaList(root);
+                }
                 docList.Add(doc);
             }
         }
@@ -241,6 +245,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         {
             List<XClassPropertiesSchema> propertySchemaList = new List<XClassPropertiesSchema>();
             HashSet<string> uniqueList = new HashSet<string>();
+            string listFormat = TemplateManager.Language == TemplateLanguage.VB ? "List(Of {0})" : "List<{0}>";
             IEnumerable<XElement> subElementList = element.Elements();
             foreach (XElement subElement in subElementList)
             {
@@ -255,15 +260,15 @@ namespace XmlObjectMapping.Framework.WizardExtensions
                     propertyschema.XmlName = subElement.Name.LocalName;
                     propertyschema.XmlNamespace = subElement.Name.NamespaceName;
                     // Children that were registered as classes get a typed list; simple children
-                    // become List<string>.
+                    // become a list of string, in the syntax of the language generated.
                     XClassSchema nestedClassSchema = ClassSchemaList.FirstOrDefault(m => m.XmlName == subElement.Name.LocalName);
                     if (nestedClassSchema == null)
                     {
-                        propertyschema.DataType = "List<string>";
+                        propertyschema.DataType = string.Format(listFormat, "string");
                     }
                     else
                     {
-                        propertyschema.DataType = "List<" + nestedClassSchema.ClassName + ">";
+                        propertyschema.DataType = string.Format(listFormat, nestedClassSchema.ClassName);
                     }
                     propertySchemaList.Add(propertyschema);
                 }
