@@ -1,5 +1,6 @@
 namespace XmlObjectMapping.Framework.WizardExtensions
 {
+    using System;
     using System.Collections.Generic;
     using System.Threading;
 
@@ -26,9 +27,8 @@ namespace XmlObjectMapping.Framework.WizardExtensions
 
         public string Generate()
         {
-            // Starts at file selection, so the file type stage is skipped and no type event is
-            // raised on this path. The generator is therefore only created if a listener runs
-            // elsewhere or the user goes Back.
+            // Starts at file selection, so the file type stage is skipped; entering that stage
+            // still raises FileTypeAccepted with the selected type, which creates the generator.
             this.wizard.Stages = ClassGenerationStages.FilesAcceptance;
             this.wizard.ShowDialog();
 
@@ -42,19 +42,19 @@ namespace XmlObjectMapping.Framework.WizardExtensions
             this.classGenerator = ClassGenerationAdapter.GetClassGenerator(fileType);
             this.classGenerator.ProcessFinished += this.classGenerator_ProcessFinished;
             this.classGenerator.ProcessStepUp += this.classGenerator_ProcessStepUp;
-            // The thread is created per accepted type but can be started only once; going Back and
-            // forward to generation again throws on Start.
+            // The thread is created per accepted type and started once: Back is disabled from
+            // generation on, so generation is not reached again without a new type event.
             this.threadClassGeneration = new Thread(this.classGenerator.GenerateClass);
         }
 
         private void classGenerator_ProcessStepUp()
         {
-            this.wizard.GenerationStep++;
+            this.wizard.Invoke(new Action(() => this.wizard.GenerationStep++));
         }
 
         private void classGenerator_ProcessFinished(bool obj)
         {
-            this.wizard.ProcessFinished(obj);
+            this.wizard.Invoke(new Action<bool>(this.wizard.ProcessFinished), obj);
         }
 
         private void wizard_FilesAccepted(HashSet<string> filePathList)

@@ -81,8 +81,10 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         {
             string templateContent = string.Empty;
             Stream stream = Assembly.GetAssembly(typeof(TemplateManager)).GetManifestResourceStream(templateName);
-            StreamReader sr = new StreamReader(stream);
-            templateContent = sr.ReadToEnd();
+            using (StreamReader sr = new StreamReader(stream))
+            {
+                templateContent = sr.ReadToEnd();
+            }
             return templateContent;
         }
 

@@ -175,10 +175,6 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         public XmlInfoGetterControl()
         {
             InitializeComponent();
-            // Progress updates and stage changes arrive from the generation thread, so the
-            // cross-thread check is turned off globally rather than marshalling each call onto the
-            // UI thread.
-            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         internal void ProcessFinished(bool result)

@@ -15,7 +15,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
     {
         /// <summary>
         /// Loaded documents kept so GeneratePropertySchemaList can find each class's element again;
-        /// filled only by GenerateClassSchemaList.
+        /// refilled from FilePathList by each GenerateClassSchemaList.
         /// </summary>
         List<XDocument> docList;
 
@@ -55,6 +55,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         internal override void GenerateClassSchemaList()
         {
             ClassSchemaList = new List<XClassSchema>();
+            docList.Clear();
             foreach (string filePath in FilePathList)
             {
                 XDocument doc = LoadXDocument(filePath);

@@ -30,11 +30,14 @@ namespace XmlObjectMapping.Tests
                 {
                     timer.Dispose();
                     next.PerformClick();
+                    wizard.Close();
                 }
             };
             timer.Start();
 
-            string code = new CodeManager().Generate();
+            var manager = new CodeManager();
+            Control.CheckForIllegalCrossThreadCalls = true;
+            string code = manager.Generate();
 
             Assert.Contains("public class Catalog", code);
             GeneratedCode.Compile(code);

@@ -59,6 +59,17 @@ namespace XmlObjectMapping.Tests
             GeneratedCode.Compile(code);
         }
 
+        [Fact]
+        public void SecondRun_TakesPropertiesFromTheNewFilesOnly()
+        {
+            XmlToClass generator = Outline("order.xml");
+            generator.FilePathList = new HashSet<string> { GeneratedCode.Sample("order2.xml") };
+            generator.GenerateClassSchemaList();
+            generator.GeneratePropertySchemaList();
+
+            Assert.Equal(new[] { "Id", "ItemList", "GiftList" }, generator.PropertiesSchemaList.Where(m => m.ParentClassName == "Order").Select(m => m.PropertyName));
+        }
+
         internal static XmlToClass Outline(params string[] sampleFiles)
         {
             var generator = new XmlToClass();
