@@ -21,57 +21,50 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         public static string GetEntitiesTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_ENTITIES;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_ENTITIES;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetEntityTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_ENTITY;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_ENTITY;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetEntityWithNamespaceTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_ENTITY_WITH_NAMESPACE;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_ENTITY_WITH_NAMESPACE;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetXmlAttributeTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_XML_ATTRIBUTE;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_XML_ATTRIBUTE;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetXmlAttributeWithNamespaceTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_XML_ATTRIBUTE_WITH_NAMESPACE;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_XML_ATTRIBUTE_WITH_NAMESPACE;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetXmlElementTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_XML_ELEMENT;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_XML_ELEMENT;
+            return GetTemplateContent(templateName);
         }
 
         internal static string GetXmlElementWithNamespaceTemplate()
         {
             string templateName = GetResourceNamePrefix();
-            templateName += XmlObjectMapping.Framework.WizardExtensions.Constant.FILE_XML_ELEMENT_WITH_NAMESPACE;
-            string templateContent = GetTemplateContent(templateName);
-            return templateContent;
+            templateName += Constant.FILE_XML_ELEMENT_WITH_NAMESPACE;
+            return GetTemplateContent(templateName);
         }
 
         /// <summary>
