@@ -34,7 +34,8 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         public const string NAMESPACE_PLACEHOLDER = "$ClassNamespace$";
         public const string ENTITY_REGION_PLACEHOLDER = "$EntitiesRegion$";
         /// <summary>
-        /// These four tokens are the ones replaced in the entity template by XmlToClass.
+        /// Entity template tokens; XmlToClass replaces the first two, and the properties go in
+        /// SUB_ELEMENT_PROPERTY_REGION.
         /// </summary>
         public const string XML_NAME_PLACEHOLDER = "$XmlName$";
         public const string ENTITY_NAME_PLACEHOLDER = "$EntityName$";

@@ -127,13 +127,13 @@ namespace XmlObjectMapping.Framework.WizardExtensions
         private string GenerateClass(XClassSchema classSchema)
         {
             string resultantCode = TemplateManager.GetEntityWithNamespaceTemplate();
-            resultantCode = resultantCode.Replace("$XmlName$", classSchema.XmlName);
-            resultantCode = resultantCode.Replace("$Namespace$", classSchema.XmlNamespace);
-            resultantCode = resultantCode.Replace("$EntityName$", classSchema.ClassName);
+            resultantCode = resultantCode.Replace(Constant.XML_NAME_PLACEHOLDER, classSchema.XmlName);
+            resultantCode = resultantCode.Replace(Constant.NAMESPACE, classSchema.XmlNamespace);
+            resultantCode = resultantCode.Replace(Constant.ENTITY_NAME_PLACEHOLDER, classSchema.ClassName);
             // Properties are linked to their class by ClassName, so two classes with the same
             // ClassName would share properties.
             var filteredPropertySchemaList = this.PropertiesSchemaList.Where(m => m.ParentClassName == classSchema.ClassName);
-            resultantCode = resultantCode.Replace("$SubElementPropertyRegion$", CreateSubElementProperties(classSchema,filteredPropertySchemaList));
+            resultantCode = resultantCode.Replace(Constant.SUB_ELEMENT_PROPERTY_REGION, CreateSubElementProperties(classSchema,filteredPropertySchemaList));
             return resultantCode;
         }
 
@@ -169,10 +169,10 @@ namespace XmlObjectMapping.Framework.WizardExtensions
                         templateText = TemplateManager.GetXmlAttributeWithNamespaceTemplate();
                     }
                 }
-                templateText = templateText.Replace("$XmlName$", schema.XmlName);
-                templateText = templateText.Replace("$Namespace$", schema.XmlNamespace);
-                templateText = templateText.Replace("$DataType$", schema.DataType);
-                templateText = templateText.Replace("$TypeName$", schema.PropertyName);
+                templateText = templateText.Replace(Constant.XML_NAME_PLACEHOLDER, schema.XmlName);
+                templateText = templateText.Replace(Constant.NAMESPACE, schema.XmlNamespace);
+                templateText = templateText.Replace(Constant.DATA_TYPE, schema.DataType);
+                templateText = templateText.Replace(Constant.TYPE_NAME, schema.PropertyName);
                 templateText += Environment.NewLine;
                 templateText += Environment.NewLine;
                 resultantCode += templateText;
@@ -222,7 +222,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
             {
                 // Prefixed declarations such as xmlns:p have local name "p" and are not filtered
                 // here.
-                if (attribute.Name.LocalName != XmlObjectMapping.Framework.WizardExtensions.Constant.XMLNS)
+                if (attribute.Name.LocalName != Constant.XMLNS)
                 {
                     XClassPropertiesSchema propertyschema = new XClassPropertiesSchema();
                     propertyschema.ParentClassName = classSchema.ClassName;
