@@ -52,9 +52,9 @@ namespace XmlObjectMapping.Framework.WizardExtensions
             this.wizard.Invoke(new Action(() => this.wizard.GenerationStep++));
         }
 
-        private void classGenerator_ProcessFinished(bool obj)
+        private void classGenerator_ProcessFinished(bool result)
         {
-            this.wizard.Invoke(new Action<bool>(this.wizard.ProcessFinished), obj);
+            this.wizard.Invoke(new Action<bool>(this.wizard.ProcessFinished), result);
         }
 
         private void wizard_FilesAccepted(HashSet<string> filePathList)

@@ -50,7 +50,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
             this.btnCancel.TabIndex = 0;
             this.btnCancel.Text = "&Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click_1);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // lblSeparator
             // 

@@ -278,7 +278,7 @@ namespace XmlObjectMapping.Framework.WizardExtensions
             this.Close();
         }
 
-        private void btnCancel_Click_1(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();
